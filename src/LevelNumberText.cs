@@ -1,0 +1,12 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class LevelNumberText : MonoBehaviour
+{
+    public Text Text;
+
+    /// <summary>
+    /// Level value comes from Game, which reads the active scene's build index.
+    /// </summary>
+    public Game Game;
+}
