@@ -14,8 +14,27 @@ public static class Example
         return ball;
     }
 
+    public static Sectors Sector(bool isGood)
+    {
+        var sector = new GameObject().AddComponent<Sectors>();
+        sector.gameObject.AddComponent<Renderer>();
+        sector.isGood = isGood;
+        sector.GoodMaterial = new Material();
+        sector.BadMaterial = new Material();
+        sector.gameObject.SendMessage("Awake");
+        return sector;
+    }
+
+    public static void Land(PlayerController ball, Component platform)
+    {
+        platform.gameObject.SendMessage("OnCollisionEnter", new Collision { gameObject = ball.gameObject });
+    }
+
     static void Main()
     {
-        Console.WriteLine("Level " + LoadLevel().Game.levelIndex);
+        var ball = LoadLevel();
+        Console.WriteLine("Level " + ball.Game.levelIndex);
+        Land(ball, Sector(true));
+        Console.WriteLine($"Good sector: vertical speed {ball.Rigidbody.velocity.y}, {ball.Game.CurrentState}");
     }
 }

@@ -8,4 +8,17 @@ public class Sectors : MonoBehaviour
     public bool isGood = true;
     public Material GoodMaterial;
     public Material BadMaterial;
+
+    void Awake()
+    {
+        GetComponent<Renderer>().sharedMaterial = isGood ? GoodMaterial : BadMaterial;
+    }
+
+    void OnCollisionEnter(Collision collision)
+    {
+        var player = collision.gameObject.GetComponent<PlayerController>();
+        if(player == null) return;
+        if(isGood) player.Bounce();
+        else player.Die();
+    }
 }

@@ -44,6 +44,8 @@ namespace UnityEngine
     public class Transform : Component { }
     public class Rigidbody : Component { public Vector3 velocity; }
     public class Material { }
+    public class Renderer : Component { public Material sharedMaterial; }
+    public class Collision { public GameObject gameObject; }
 }
 
 namespace UnityEngine.UI

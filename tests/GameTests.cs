@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class GameTests
@@ -6,5 +7,26 @@ public class GameTests
     public void PlayLeadsToLevelOne()
     {
         Assert.Equal(1, Example.LoadLevel().Game.levelIndex);
+    }
+
+    [Fact]
+    public void GoodSectorBouncesAndPlayGoesOn()
+    {
+        var ball = Example.LoadLevel();
+        ball.Rigidbody.velocity = new Vector3 { x = 2, y = -3 };
+        Example.Land(ball, Example.Sector(true));
+        Assert.Equal(2, ball.Rigidbody.velocity.x);
+        Assert.Equal(ball.BounceSpeed, ball.Rigidbody.velocity.y);
+        Assert.Equal(Game.State.Playing, ball.Game.CurrentState);
+    }
+
+    [Fact]
+    public void BadSectorShowsBadMaterialAndLoses()
+    {
+        var ball = Example.LoadLevel();
+        var sector = Example.Sector(false);
+        Assert.Same(sector.BadMaterial, sector.GetComponent<Renderer>().sharedMaterial);
+        Example.Land(ball, sector);
+        Assert.Equal(Game.State.Lose, ball.Game.CurrentState);
     }
 }
