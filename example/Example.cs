@@ -36,5 +36,7 @@ public static class Example
         Console.WriteLine("Level " + ball.Game.levelIndex);
         Land(ball, Sector(true));
         Console.WriteLine($"Good sector: vertical speed {ball.Rigidbody.velocity.y}, {ball.Game.CurrentState}");
+        Land(ball, new GameObject().AddComponent<Finish>());
+        Console.WriteLine("Finish: " + ball.Game.CurrentState);
     }
 }

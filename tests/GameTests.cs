@@ -28,5 +28,15 @@ public class GameTests
         Assert.Same(sector.BadMaterial, sector.GetComponent<Renderer>().sharedMaterial);
         Example.Land(ball, sector);
         Assert.Equal(Game.State.Lose, ball.Game.CurrentState);
+        Example.Land(ball, new GameObject().AddComponent<Finish>());
+        Assert.Equal(Game.State.Lose, ball.Game.CurrentState);
+    }
+
+    [Fact]
+    public void FinishWins()
+    {
+        var ball = Example.LoadLevel();
+        Example.Land(ball, new GameObject().AddComponent<Finish>());
+        Assert.Equal(Game.State.Win, ball.Game.CurrentState);
     }
 }
