@@ -2,15 +2,22 @@
 // engine's messages and puts the ball where physics would. This is the program's start.
 using System;
 using UnityEngine;
+using UnityEngine.UI;
 
 public static class Example
 {
+    public static LevelNumberText Label;
+
     public static PlayerController LoadLevel()
     {
         new GameObject().AddComponent<Menu>().StartGame();
         var ball = new GameObject().AddComponent<PlayerController>();
         ball.Rigidbody = ball.gameObject.AddComponent<Rigidbody>();
         ball.Game = new GameObject().AddComponent<Game>();
+        Label = new GameObject().AddComponent<LevelNumberText>();
+        Label.Text = Label.gameObject.AddComponent<Text>();
+        Label.Game = ball.Game;
+        Label.gameObject.SendMessage("Start");
         return ball;
     }
 
@@ -33,7 +40,7 @@ public static class Example
     static void Main()
     {
         var ball = LoadLevel();
-        Console.WriteLine("Level " + ball.Game.levelIndex);
+        Console.WriteLine("Level " + Label.Text.text);
         Land(ball, Sector(true));
         Console.WriteLine($"Good sector: vertical speed {ball.Rigidbody.velocity.y}, {ball.Game.CurrentState}");
         Land(ball, new GameObject().AddComponent<Finish>());

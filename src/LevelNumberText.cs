@@ -9,4 +9,9 @@ public class LevelNumberText : MonoBehaviour
     /// Level value comes from Game, which reads the active scene's build index.
     /// </summary>
     public Game Game;
+
+    void Start()
+    {
+        Text.text = Game.levelIndex.ToString();
+    }
 }

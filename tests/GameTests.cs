@@ -6,7 +6,8 @@ public class GameTests
     [Fact]
     public void PlayLeadsToLevelOne()
     {
-        Assert.Equal(1, Example.LoadLevel().Game.levelIndex);
+        Example.LoadLevel();
+        Assert.Equal("1", Example.Label.Text.text);
     }
 
     [Fact]
